@@ -13,7 +13,6 @@ namespace GiantBanner
         static void Main(string[] args)
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
             StatusForm form = new StatusForm();
             if (args.Length > 0)
             {

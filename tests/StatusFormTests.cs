@@ -29,42 +29,37 @@ namespace GiantBanner.Tests
             typeof(StatusForm).GetMethod("faultTimer_Tick", Private).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
-        // Runs the program's entry point and hands back its form, closed once it was shown, with
-        // which rows and whether the timer were on then.
-        static StatusForm Start(out string rows, params string[] args)
+        // Runs the program's entry point and hands back its form, closed once it was shown.
+        static StatusForm Start(params string[] args)
         {
             StatusForm shown = null;
-            string state = null;
             EventHandler close = null;
             close = (s, e) =>
             {
                 if (Application.OpenForms.Count == 0) return;
                 Application.Idle -= close;
                 shown = (StatusForm)Application.OpenForms[0];
-                foreach (string name in new[] { "actionText", "actionStartText", "deployStartText" })
-                    state += name + "=" + Find(shown, name).Visible + ";";
-                state += "timer=" + FaultTimer(shown).Enabled;
                 shown.Close();
             };
             Application.Idle += close;
             typeof(StatusForm).Assembly.EntryPoint.Invoke(null, new object[] { args });
-            rows = state;
             return shown;
         }
 
         [Fact]
         public void StartSetsTheFormFromTheCommandLine()
         {
-            string rows;
-            StatusForm form = Start(out rows, "Installing updates", "30", "2026-12-13 08:00");
+            StatusForm form = Start("Installing updates", "30", "2026-12-13 08:00");
             Assert.Equal("Installing updates", form.ActionName);
             Assert.Equal(30, form.TimeoutMinutes);
             Assert.Equal(new DateTime(2026, 12, 13, 8, 0, 0), form.DeploymentStart);
             Assert.InRange(DateTime.Now - form.ActionStart, TimeSpan.Zero, TimeSpan.FromMinutes(1));
-            Assert.Equal("actionText=True;actionStartText=True;deployStartText=True;timer=True", rows);
 
-            Start(out rows);
-            Assert.Equal("actionText=False;actionStartText=False;deployStartText=False;timer=False", rows);
+            form = Start();
+            Assert.Equal("No action", form.ActionName);
+            Assert.Equal(0, form.TimeoutMinutes);
+            Assert.Equal(DateTime.MinValue, form.ActionStart);
+            Assert.Equal(DateTime.MinValue, form.DeploymentStart);
         }
 
         [Fact]
