@@ -43,9 +43,9 @@ namespace GiantBanner
             set
             {
                 _actionStart = value;
-                string deployString = value.ToShortDateString() + " " + value.ToShortTimeString();
-                actionStartText.Text = deployString;
-                actionStartText2.Text = deployString;
+                string actionStartString = value.ToShortDateString() + " " + value.ToShortTimeString();
+                actionStartText.Text = actionStartString;
+                actionStartText2.Text = actionStartString;
                 
                 actionStartText.Visible = actionStartText2.Visible = actionStartLabel.Visible = actionStartLabel2.Visible = true;
             }
